@@ -330,10 +330,13 @@ namespace PrintToImageConverter
                 }
                 else
                 {
-                    currentPage_ = value % pages;
-                }
+                    // Stepping back from the first page wraps the uint: go to the last page
+                    currentPage_ = (value == UInt32.MaxValue) ? pages - 1 : value % pages;
 
-                MessageBox.Show("Not Implemented.");
+                    XpsDocument xpsDocument = new XpsDocument(this.InputFilename, FileAccess.Read);
+                    this.loadPreview(renderPage(xpsDocument.GetFixedDocumentSequence().DocumentPaginator, currentPage_, 96));
+                    xpsDocument.Close();
+                }
             }
         }
         private ImageType OutputImageFileType
@@ -607,15 +610,7 @@ namespace PrintToImageConverter
                     {
                         // Convert the fixed page's content (a single visual) into a bitmap
 
-                        DocumentPage curDocumentPage = fds.DocumentPaginator.GetPage((int)curPage);
-                        RenderTargetBitmap curRenderTargetBitmap = new RenderTargetBitmap(
-                            (int)(curDocumentPage.Size.Width * (OutputDPI/96.0)), 
-                            (int)(curDocumentPage.Size.Height * (OutputDPI/96.0)),
-                            OutputDPI, 
-                            OutputDPI, 
-                            PixelFormats.Default);
-
-                        curRenderTargetBitmap.Render(curDocumentPage.Visual);
+                        RenderTargetBitmap curRenderTargetBitmap = renderPage(fds.DocumentPaginator, curPage, OutputDPI);
 
                         // Load the preview
                         this.loadPreview(curRenderTargetBitmap);
@@ -844,6 +839,24 @@ namespace PrintToImageConverter
         private static string uintToSequenceString(uint number)
         {
             return ' ' + number.ToString().PadLeft(4, '0');
+        }
+
+        /// <summary>
+        /// Renders one page's content (a single visual) into a bitmap at the given DPI
+        /// </summary>
+        private static RenderTargetBitmap renderPage(DocumentPaginator paginator, uint page, double dpi)
+        {
+            DocumentPage documentPage = paginator.GetPage((int)page);
+            RenderTargetBitmap renderTargetBitmap = new RenderTargetBitmap(
+                (int)(documentPage.Size.Width * (dpi/96.0)),
+                (int)(documentPage.Size.Height * (dpi/96.0)),
+                dpi,
+                dpi,
+                PixelFormats.Default);
+
+            renderTargetBitmap.Render(documentPage.Visual);
+
+            return renderTargetBitmap;
         }
 
         private static uint getXPSPages(string inputFilename)
