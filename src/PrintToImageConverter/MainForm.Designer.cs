@@ -537,7 +537,7 @@ namespace PrintToImageConverter
             this.interlaceCheckBox.ThreeState = true;
             this.toolTip.SetToolTip(this.interlaceCheckBox, "Checked Interlace, Unchecked No Interlace, Tristate .NET Default");
             this.interlaceCheckBox.UseVisualStyleBackColor = true;
-            this.interlaceCheckBox.CheckedChanged += new System.EventHandler(this.interlaceCheckBox_CheckedChanged);
+            this.interlaceCheckBox.CheckStateChanged += new System.EventHandler(this.interlaceCheckBox_CheckedChanged);
             // 
             // imageQualityLabel
             // 

@@ -970,6 +970,7 @@ namespace PrintToImageConverter
             this.DeleteWhenDone = Properties.Settings.Default.deleteWhenDone;
             this.AutoStart = Properties.Settings.Default.autoStart;
             this.AutoClose = Properties.Settings.Default.autoClose;
+            this.ConfirmProcessed = Properties.Settings.Default.confirmProcessed;
 
             fixRootOutputFilenameBase();
         }
@@ -992,6 +993,7 @@ namespace PrintToImageConverter
             Properties.Settings.Default.deleteWhenDone = DeleteWhenDone;
             Properties.Settings.Default.autoStart = AutoStart;
             Properties.Settings.Default.autoClose = AutoClose;
+            Properties.Settings.Default.confirmProcessed = ConfirmProcessed;
 
             Properties.Settings.Default.Save();
         }

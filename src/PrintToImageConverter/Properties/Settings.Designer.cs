@@ -214,5 +214,17 @@ namespace PrintToImageConverter.Properties {
                 this["autoClose"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool confirmProcessed {
+            get {
+                return ((bool)(this["confirmProcessed"]));
+            }
+            set {
+                this["confirmProcessed"] = value;
+            }
+        }
     }
 }
