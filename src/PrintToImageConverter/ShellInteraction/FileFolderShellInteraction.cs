@@ -28,8 +28,25 @@ namespace ShellInteraction
             public string lpszProgressTitle;
         }
 
+        // The same struct as a 32-bit process passes it: there shellapi.h packs it to 1 byte
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
+        private struct SHFILEOPSTRUCT32
+        {
+            public IntPtr hwnd;
+            public uint wFunc;
+            public string pFrom;
+            public string pTo;
+            public ushort fFlags;
+            public bool fAnyOperationsAborted;
+            public IntPtr hNameMappings;
+            public string lpszProgressTitle;
+        }
+
         [DllImport("shell32.dll", CharSet = CharSet.Unicode)]
         private static extern int SHFileOperation(ref SHFILEOPSTRUCT lpFileOp);
+
+        [DllImport("shell32.dll", CharSet = CharSet.Unicode)]
+        private static extern int SHFileOperation(ref SHFILEOPSTRUCT32 lpFileOp);
 
         /// <summary>
         /// Moves a file to the Recycle Bin through the Windows shell
@@ -51,7 +68,21 @@ namespace ShellInteraction
                 fileOp.fFlags |= FOF_NOCONFIRMATION | FOF_SILENT | FOF_NOERRORUI;
             }
 
-            int result = SHFileOperation(ref fileOp);
+            int result;
+            if (IntPtr.Size == 4)
+            {
+                SHFILEOPSTRUCT32 fileOp32 = new SHFILEOPSTRUCT32();
+                fileOp32.hwnd = fileOp.hwnd;
+                fileOp32.wFunc = fileOp.wFunc;
+                fileOp32.pFrom = fileOp.pFrom;
+                fileOp32.fFlags = fileOp.fFlags;
+                result = SHFileOperation(ref fileOp32);
+                fileOp.fAnyOperationsAborted = fileOp32.fAnyOperationsAborted;
+            }
+            else
+            {
+                result = SHFileOperation(ref fileOp);
+            }
 
             return (result == 0) && !fileOp.fAnyOperationsAborted;
         }
