@@ -346,7 +346,7 @@ namespace PrintToImageConverter
             {
                 bool showPNGInterlace = false;
                 bool showJpgQuality = false;
-                bool updateFileExtension = (outputImageFileType_ != value) ? true : false;
+                bool updateFileExtension = outputImageFileType_ != value;
 
                 outputImageFileType_ = value;
 
@@ -384,7 +384,7 @@ namespace PrintToImageConverter
             set
             {
                 outputDPI_ = value;
-                this.dpiNumericUpDown.Value = (Decimal)outputDPI_;
+                this.dpiNumericUpDown.Value = outputDPI_;
             }
         }
         private PngInterlaceOption PngInterlace
@@ -414,7 +414,7 @@ namespace PrintToImageConverter
             set 
             { 
                 jpgQuality_ = value;
-                this.imageQualityNumericUpDown.Value = (decimal)value;
+                this.imageQualityNumericUpDown.Value = value;
             }
         }
 
@@ -894,7 +894,7 @@ namespace PrintToImageConverter
             {
                 try
                 {
-                    Process p = Process.Start(filename, argument);
+                    Process.Start(filename, argument);
                     ret = true;
                 }
                 catch (System.Exception ex)
@@ -934,7 +934,7 @@ namespace PrintToImageConverter
             double percentComplete = 0;
             if (pages != 0)
             {
-                percentComplete = (double)page / (double)pages;
+                percentComplete = (double)page / pages;
             }
 
             // update the progress bar
